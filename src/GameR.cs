@@ -99,7 +99,7 @@ public class GameR : MonoBehaviour {
 
 
 			// The scene must contain an object tagged "Games", or this line throws.
-			gameSoundRes=GameObject.FindGameObjectWithTag("Games").GetComponent<GameSoundResR >() as GameSoundResR;
+			gameSoundRes=GameObject.FindGameObjectWithTag("Games").GetComponent<GameSoundResR>();
 			
 			
 			
